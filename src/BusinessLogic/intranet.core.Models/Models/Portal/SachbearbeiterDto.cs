@@ -1,0 +1,7 @@
+namespace intranet.core.Models.Portal
+{
+    public class SachbearbeiterDto : UserDto
+    {
+        
+    }
+}

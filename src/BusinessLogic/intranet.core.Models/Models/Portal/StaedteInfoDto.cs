@@ -1,0 +1,9 @@
+namespace intranet.core.Models.Portal
+{
+    public class StaedteInfoDto
+    {
+        public int Einwohner { get; set; }
+        public double Flaeche { get; set; }
+        public int EinwohnerProKm { get; private set; }
+    }
+}

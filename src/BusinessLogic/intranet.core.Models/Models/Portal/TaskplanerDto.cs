@@ -1,0 +1,14 @@
+using System;
+using intranet.core.Enumerations;
+
+// ReSharper disable once CheckNamespace -> hält zusammen, was zusammengehört.
+namespace intranet.core.Models.Portal
+{
+    public class TaskplanerDto
+    {
+        public int Id { get; set; }
+        public DateTime FaelligAm { get; set; }
+        public string Text { get; set; }
+        public string Kundennummer { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace intranet.core.Models.Portal
+{
+    public class VertreterDto : UserDto
+    {
+        public int VertreterNummer { get; set; }
+    }
+}

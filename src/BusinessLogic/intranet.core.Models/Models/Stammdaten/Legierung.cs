@@ -1,0 +1,11 @@
+// ReSharper disable once CheckNamespace -> hält zusammen, was zusammengehört.
+namespace intranet.core.Models.Stammdaten
+{
+    public class Legierung
+    {
+        public int LegNr { get; set; }
+        public string LegName { get; set; }
+        public string LegKurzname { get; set; }
+        public int LegFarbe { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Runtime.Serialization;
+using intranet.core.Enumerations;
+
+namespace intranet.core.Models.ApiRequests
+{
+    [DataContract]
+    public class AdressEtikettRequest
+    {
+        [DataMember]
+        public AdressEtikettItem Absender { get; set; }
+
+        [DataMember]
+        public AdressEtikettItem Empfaenger { get; set; }
+
+        [DataMember]
+        public bool DruckeAbsender { get; set; }
+
+        [DataMember]
+        public AdressEtiPrinter Printer { get; set; }
+
+        [DataMember]
+        public int Anzahl { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace intranet.core.Interfaces.ApiAg
+{
+    public interface IServiceConfiguration
+    {
+        string ApiUrl { get; set; }
+        string ApiSuffix { get; set; }
+    }
+}

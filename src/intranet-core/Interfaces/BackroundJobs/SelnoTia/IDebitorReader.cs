@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using intranet.core.Models.BackgroundService.SelnoTia;
+
+namespace intranet.core.Interfaces.BackroundJobs.SelnoTia
+{
+    public interface IDebitorReader
+    {
+        IEnumerable<Debitor> Read(IEnumerable<string[]> strings);
+    }
+}

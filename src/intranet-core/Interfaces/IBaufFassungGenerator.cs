@@ -1,0 +1,11 @@
+using Api.Core.Models.RestRequests.BestellungShop;
+using ProfilLibStd;
+
+namespace intranet.core.Interfaces
+{
+    public interface IBaufFassungGenerator
+    {
+        public string CreateFassungForBk(RingProfil profil, RenderBasisRing ring);
+        public string CreateFassungForBk(RingProfil profil, Rohling ring, bool istMilelor = false);
+    }
+}

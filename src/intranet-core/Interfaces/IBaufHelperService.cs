@@ -1,0 +1,13 @@
+using Api.Core.Models.RestRequests.BestellungShop;
+
+namespace intranet.core.Interfaces
+{
+    public interface IBaufHelperService
+    {
+        string ProgrammnameErmittelnKonfi(KonfiRing ring);
+        string ProgrammParameterErmitteln(KonfiRing ring);
+
+        string ProgrammnameErmittelnRohling(Rohling ring);
+        string ProgrammParameterErmittelnRohling(Rohling ring);
+    }
+}

@@ -1,0 +1,7 @@
+namespace intranet.core.Interfaces
+{
+    public interface IConfiguration
+    {
+        string GlobalDataPath { get; set; }
+    }
+}

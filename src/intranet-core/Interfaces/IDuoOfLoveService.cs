@@ -1,0 +1,7 @@
+namespace intranet.core.Interfaces
+{
+    public interface IDuoOfLoveService
+    {
+        public bool KundeExist(int kdnr);
+    }
+}

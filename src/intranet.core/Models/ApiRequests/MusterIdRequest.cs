@@ -1,0 +1,7 @@
+namespace intranet.core.Models.ApiRequests
+{
+    public class MusterIdRequest
+    {
+        public string MusterId { get; set; }
+    }
+}
