@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using ProfilLibStd;
 
 namespace intranet.core.Models.Ag
 {

@@ -10,7 +10,7 @@ namespace intranet.core.Interfaces
     {
         public string CreateCncBarcode(RingProfil profil, double rw, bool platin, bool hammerschlag);
         public string CreateCncBarcode(RingProfil profil, double rw, bool platin, bool hammerschlag,double korr);
-        public string CreateCncBarcodeRohling(RingProfil profil, double rw, bool platin, bool hammerschlag, Rohling rohling);
+        public string CreateCncBarcodeRohling(RingProfil profil, double rw, bool platin, bool hammerschlag, Api.Core.Models.RestRequests.BestellungShop.Rohling rohling);
         public string CreateQrCncBarcode(RingProfil profil, double rw, bool platin, int code, int aufnr, int pos);
         public string CreateDataMatrixValue(DataMatrixRequest request);
 

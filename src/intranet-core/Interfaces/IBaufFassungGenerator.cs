@@ -6,6 +6,6 @@ namespace intranet.core.Interfaces
     public interface IBaufFassungGenerator
     {
         public string CreateFassungForBk(RingProfil profil, RenderBasisRing ring);
-        public string CreateFassungForBk(RingProfil profil, Rohling ring, bool istMilelor = false);
+        public string CreateFassungForBk(RingProfil profil, Api.Core.Models.RestRequests.BestellungShop.Rohling ring, bool istMilelor = false);
     }
 }

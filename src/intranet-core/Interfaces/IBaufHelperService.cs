@@ -7,7 +7,7 @@ namespace intranet.core.Interfaces
         string ProgrammnameErmittelnKonfi(KonfiRing ring);
         string ProgrammParameterErmitteln(KonfiRing ring);
 
-        string ProgrammnameErmittelnRohling(Rohling ring);
-        string ProgrammParameterErmittelnRohling(Rohling ring);
+        string ProgrammnameErmittelnRohling(Api.Core.Models.RestRequests.BestellungShop.Rohling ring);
+        string ProgrammParameterErmittelnRohling(Api.Core.Models.RestRequests.BestellungShop.Rohling ring);
     }
 }

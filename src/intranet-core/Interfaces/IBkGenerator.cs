@@ -8,6 +8,6 @@ namespace intranet.core.Interfaces
     {
         public Task<string> GenerateAsync(KonfiRing konfiRing);
         public Task<string> GenerateAsync(KonfiRing konfiRing, string sternenhimmelProg);
-        public Task<string> GenerateAsync(Rohling rohling, RohlingBestellungIntranet order);
+        public Task<string> GenerateAsync(Api.Core.Models.RestRequests.BestellungShop.Rohling rohling, RohlingBestellungIntranet order);
     }
 }

@@ -7,7 +7,7 @@ namespace intranet.core.Interfaces
 {
     public interface IPrinterService
     {
-        SortedList<int, Printer> LoadPrinter();
+        SortedList<int, intranet.core.Models.Printer> LoadPrinter();
 
         void SavePrinterConfiguration(string key, PrinterSettings settings);
 

@@ -1,15 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
+using ProfilLibStd;
 using System.Runtime.CompilerServices;
-
-using ProfilLibStd.Dataloader;
-using ProfilLibStd.Profil;
-using ProfilLibStd.Profil.Db;
-using ProfilLibStd.Profil.Db.SplendidCRM;
-using Api.Core.Attributes;
-using Api.Core.Profil;
-using Api.Core.Logging;
-using Api.Core.Logging.Insert;
 
 namespace intranet.core.Models.Ag
 {

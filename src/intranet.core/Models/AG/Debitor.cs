@@ -1,7 +1,6 @@
 using System;
 using System.Text.Json;
 using System.Runtime.Serialization;
-using Api.Core.Attributes;
 
 namespace intranet.core.Models.Ag
 {

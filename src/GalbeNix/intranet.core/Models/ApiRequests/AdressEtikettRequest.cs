@@ -7,10 +7,10 @@ namespace intranet.core.Models.ApiRequests
     public class AdressEtikettRequest
     {
         [DataMember]
-        public AdressEtikettItem Absender { get; set; }
+        public AdressEtikettAdresse Absender { get; set; }
 
         [DataMember]
-        public AdressEtikettItem Empfaenger { get; set; }
+        public AdressEtikettAdresse Empfaenger { get; set; }
 
         [DataMember]
         public bool DruckeAbsender { get; set; }

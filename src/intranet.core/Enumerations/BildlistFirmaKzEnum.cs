@@ -1,0 +1,6 @@
+namespace intranet.core.Enumerations
+{
+    public enum BildlistFirmaKzEnum
+    {
+    }
+}

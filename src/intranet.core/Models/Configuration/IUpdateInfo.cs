@@ -1,0 +1,6 @@
+namespace intranet.core.Models.Configuration
+{
+    public interface IUpdateInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace intranet.core.Models
+{
+    public class Printer
+    {
+    }
+}

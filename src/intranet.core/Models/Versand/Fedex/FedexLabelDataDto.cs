@@ -1,0 +1,6 @@
+namespace intranet.core.Models.Versand.Fedex
+{
+    public class FedexLabelDataDto
+    {
+    }
+}
