@@ -13,13 +13,14 @@ public class ArtikelInfoTests
             Artikelnummer = "R-100", ArtikelnummerPartner = "P-100", Artikelgruppe = 40, Carat = 0.25, Breite = 5.5, Hoehe = 1.8,
         };
 
-        foreach (var info in new[] { new ArtikelInfo(artikel), new ArtikelInfo(artikel, 585, 3) })
+        var infos = new[] { new ArtikelInfo(artikel), new ArtikelInfo(artikel, 585, 3) };
+
+        foreach (var info in infos)
         {
             Assert.Equal(
                 ("R-100", "P-100", 40, 0.25, 5.5, 1.8, 0.0),
                 (info.Artikelnummer, info.ArtikelnummerPartner, info.Artikelgruppe, info.Carat, info.Breite, info.Hoehe, info.Gewicht));
         }
-        var mitLegierung = new ArtikelInfo(artikel, 585, 3);
-        Assert.Equal((585, 3), (mitLegierung.Legierung, mitLegierung.Farbe));
+        Assert.Equal((585, 3), (infos[1].Legierung, infos[1].Farbe));
     }
 }
