@@ -22,4 +22,11 @@ public class KeyAndTextTests
         Assert.Equal("Goldschmiede Alt", new MitbewerberDto { Name = "Goldschmiede Alt" }.ToString());
         Assert.Equal("", new MitbewerberDto().ToString());
     }
+
+    [Fact]
+    public void City_info_gives_the_population_per_square_kilometre()
+    {
+        Assert.Equal(4794, new StaedteInfoDto { Einwohner = 1_488_202, Flaeche = 310.4 }.EinwohnerProKm);
+        Assert.Equal(0, new StaedteInfoDto { Einwohner = 1_000 }.EinwohnerProKm);
+    }
 }

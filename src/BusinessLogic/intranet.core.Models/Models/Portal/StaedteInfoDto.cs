@@ -4,6 +4,6 @@ namespace intranet.core.Models.Portal
     {
         public int Einwohner { get; set; }
         public double Flaeche { get; set; }
-        public int EinwohnerProKm { get; private set; }
+        public int EinwohnerProKm => Flaeche > 0 ? (int)Math.Round(Einwohner / Flaeche) : 0;
     }
 }
