@@ -1,7 +1,6 @@
 using System.Text.Json.Serialization;
 using Api.Core.Enumerations;
 
-// ReSharper disable once CheckNamespace
 namespace intranet.core.Models.Milelor
 {
     public class MilelorProfile

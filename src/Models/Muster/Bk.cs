@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using intranet.core.Enumerations;
 
-// ReSharper disable once CheckNamespace (Modelnamespace muss in ein intuitivem Directory liegen.)
 namespace intranet.core.Models.Muster
 {
     [DataContract]

@@ -1,7 +1,6 @@
 using System;
 using intranet.core.Enumerations;
 
-// ReSharper disable once CheckNamespace -> hält zusammen, was zusammengehört.
 namespace intranet.core.Models.Portal
 {
     public class TaskplanerDto

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-// ReSharper disable once CheckNamespace -> hält zusammen, was zusammengehört.
 namespace intranet.core.Models.Portal
 {
     public class UserDto

@@ -1,6 +1,5 @@
 using System;
 
-// ReSharper disable once CheckNamespace -> hält zusammen, was zusammengehört.
 namespace intranet.core.Models.Stammdaten
 {
     [Serializable]

@@ -1,4 +1,3 @@
-// ReSharper disable once CheckNamespace -> hält zusammen, was zusammengehört.
 namespace intranet.core.Models.Stammdaten
 {
     public class Legierung

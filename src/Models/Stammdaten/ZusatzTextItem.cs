@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using Api.Core.Models.Stammdaten;
 
-// ReSharper disable once CheckNamespace -> hält zusammen, was zusammengehört.
 namespace intranet.core.Models.Stammdaten
 {
     [DataContract]

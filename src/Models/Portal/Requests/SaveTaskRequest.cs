@@ -1,6 +1,5 @@
 using System;
 
-// ReSharper disable once CheckNamespace -> sonst sind die Requests im falschen Namespace.
 namespace intranet.core.Models.Portal.Requests
 {
     public sealed class SaveTaskRequest
